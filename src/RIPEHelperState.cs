@@ -1,0 +1,6 @@
+namespace DalviRel.Security
+{
+	public class RIPEHelperState
+	{
+	}
+}
